@@ -36,11 +36,11 @@ namespace BaltieProject {
             // Text that is not a number throws FormatException, which Main prints before waiting
             // for a key.
             int n = Convert.ToInt32(Console.ReadLine());
-            int celkem = 0;
-            int index = 1;
+            long celkem = 0;
+            long index = 1;
 
             // The body runs before the test, so n of zero or below still adds 1 and prints 1. For
-            // n=4 the total is 1+2+3+4=10. Past n=65535 the int sum wraps silently.
+            // n=4 the total is 1+2+3+4=10. Both are long, so any int n sums without wrapping.
             do {
                 celkem += index;
                 index++;
